@@ -20,9 +20,7 @@ namespace Fenretra.Arda.Model
 
         public string GetNames()
         {
-            // string.Join keeps a separator for each null or empty part, so a missing middle name
-            // leaves a double space.
-            return string.Join(" ", GivenName, MiddleName, FamilyName);
+            return string.Join(" ", new[] { GivenName, MiddleName, FamilyName }.Where(n => !string.IsNullOrEmpty(n)));
         }
 
         /// <summary>
