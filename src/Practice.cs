@@ -15,10 +15,9 @@ namespace Fenretra.Arda.Model
             get => Rhif + HealthRegion;
             set
             {
-                // Only length is checked, so four non-digit characters are still accepted.
-                if (string.IsNullOrWhiteSpace(value) || value.Length != 4)
+                if (string.IsNullOrWhiteSpace(value) || value.Length != 4 || !value.All(char.IsAsciiDigit))
                 {
-                    throw new ArgumentException("NhisRegion", "NhisRegion mus be 4 digits.");
+                    throw new ArgumentException("NhisRegion must be 4 digits.", "NhisRegion");
                 }
                 else
                 {
