@@ -1,5 +1,3 @@
-using Fenretra.Arda.Model;
-
 namespace Fenretra.Arda.Model.Example
 {
     /// <summary>
