@@ -47,7 +47,7 @@ namespace Fenretra.Arda.Model
                     + $"МКБ-10: {Diagnosis}/{SupplementalDiagnosis}, {Rhif}.{HealthRegion} ({RhifName}-{HealthRegionName})\n"
                     + $"Пациент: {this.Patient}\n"
                     + $"Издател: {Issuer}\n"
-                    + $"Практика: {Issuer.Practice?.PracticeNumber}\n"
+                    + $"Практика: {Issuer?.Practice?.PracticeNumber}\n"
                     + $"Тестове:\n"
                     + string.Join("\n", Procedures?.Select(p => $"\t{p}") ?? Enumerable.Empty<string>());
             }
