@@ -45,7 +45,7 @@ namespace Fenretra.Arda.Model
             {
                 return $"Направление: {Nrn}/{Issued:yyyy-MMM-dd} по амб. № {AmbulatorySheetNumber}, "
                     + $"МКБ-10: {Diagnosis}/{SupplementalDiagnosis}, {Rhif}.{HealthRegion} ({RhifName}-{HealthRegionName})\n"
-                    + $"Пациент: {this.Patient}\n"
+                    + $"Пациент: {Patient}\n"
                     + $"Издател: {Issuer}\n"
                     + $"Практика: {Issuer?.Practice?.PracticeNumber}\n"
                     + $"Тестове:\n"
